@@ -43,14 +43,14 @@ namespace MCMachineDef.UI.Behaviors
             AdvancedExpander advExpander = sender as AdvancedExpander;
             if (advExpander != null)
             {
-                var contentReplaced = advExpander.GetValue(ReplacementControlProperty);
+                var replacementControl = advExpander.GetValue(ReplacementControlProperty);
 
-                if (contentReplaced != null)
+                if (replacementControl != null)
                 {
                     // FindName only works after the template has been applied, which is the case
                     // by Loaded.
                     var rootExpander = advExpander.Template.FindName("RootExpander", advExpander) as ContentControl;
-                    rootExpander.Content = contentReplaced;
+                    rootExpander.Content = replacementControl;
                 }
             }
         }
